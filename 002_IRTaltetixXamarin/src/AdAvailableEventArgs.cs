@@ -1,0 +1,28 @@
+/*
+ * Carries the ad ID and zone ID of an available ad to event handlers as read-only properties.
+ */
+using System;
+
+namespace IR.Taltetix.Xamarin {
+
+
+	public class AdAvailableEventArgs : global::System.EventArgs {
+
+		string adId;
+		string zoneId;
+
+		public AdAvailableEventArgs (string adId, string zoneId)
+		{
+			this.adId = adId;
+			this.zoneId = zoneId;
+		}
+
+		public string AdId {
+			get { return adId; }
+		}
+
+		public string ZoneId {
+			get { return zoneId; }
+		}
+	}
+}
