@@ -47,12 +47,35 @@ namespace Android.Graphics
 
 namespace Android.Views
 {
+	public enum ViewStates { Visible = 0, Invisible = 4, Gone = 8 }
+
 	[Register ("android/view/View", DoNotGenerateAcw = true)]
 	public class View : Java.Lang.Object
 	{
-		public View (Android.Content.Context context) => Context = context;
+		Android.Content.Context context;
+		public View (Android.Content.Context context) => this.context = context;
 		protected View (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public Android.Content.Context Context { get; }
+		public Android.Content.Context Context => context;
+		public int Id { get; set; } = -1;
+		public virtual ViewStates Visibility { get; set; }
+		public event EventHandler Click;
+		public event EventHandler<LongClickEventArgs> LongClick;
+		public bool PerformClick ()
+		{
+			Click?.Invoke (this, EventArgs.Empty);
+			return Click != null;
+		}
+		public bool PerformLongClick ()
+		{
+			var e = new LongClickEventArgs (true);
+			LongClick?.Invoke (this, e);
+			return LongClick != null && e.Handled;
+		}
+		public class LongClickEventArgs : EventArgs
+		{
+			public LongClickEventArgs (bool handled) => Handled = handled;
+			public bool Handled { get; set; }
+		}
 	}
 
 	[Register ("android/view/ViewGroup", DoNotGenerateAcw = true)]
@@ -77,6 +100,7 @@ namespace Android.Widget
 	{
 		public TextView (Android.Content.Context context) : base (context) { }
 		protected TextView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public string Text { get; set; }
 	}
 
 	[Register ("android/widget/ImageView", DoNotGenerateAcw = true)]

@@ -62,7 +62,7 @@ namespace Java.Lang
 					? concrete.Assembly.GetType (invoker.Replace ('/', '+'), true)
 					: concrete.Assembly.GetType (concrete.FullName + "Invoker", true);
 			}
-			return Activator.CreateInstance (concrete, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { handle, transfer }, null);
+			return JNIEnv.Invoke (() => Activator.CreateInstance (concrete, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { handle, transfer }, null));
 		}
 
 		/// <summary>As on Android, the text is the Java object's own toString.</summary>
