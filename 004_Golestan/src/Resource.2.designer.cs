@@ -1190,6 +1190,42 @@ namespace Golestan {
 			
 			public const int wrap_content = 2131427403;
 			
+			public const int avi_indicator = 2131427919;
+			
+			public const int web = 2131427920;
+			
+			public const int txthint = 2131427921;
+			
+			public const int torch_widget_blurlock = 2131427922;
+			
+			public const int torch_widget_imageview_background = 2131427923;
+			
+			public const int imgweeklyrefresh = 2131427924;
+			
+			public const int timer_weekly_today = 2131427925;
+			
+			public const int txt_weekly_date = 2131427926;
+			
+			public const int txt_first_1 = 2131427927;
+			
+			public const int txt_second_1 = 2131427928;
+			
+			public const int txt_third_1 = 2131427929;
+			
+			public const int txt_fourth_1 = 2131427930;
+			
+			public const int txt_fifth_1 = 2131427931;
+			
+			public const int txt_class_first_1 = 2131427932;
+			
+			public const int txt_class_second_1 = 2131427933;
+			
+			public const int txt_class_third_1 = 2131427934;
+			
+			public const int txt_class_fourth_1 = 2131427935;
+			
+			public const int txt_class_fifth_1 = 2131427936;
+			
 			static Id() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
 			}

@@ -407,6 +407,12 @@ namespace Golestan {
             // aapt resource value: 0x7f040085
             public const int widgetwekly = 2130968709;
             
+            // aapt resource value: 0x7f040086
+            public const int @lock = 2130968710;
+            
+            // aapt resource value: 0x7f040087
+            public const int widget_weeklayout = 2130968711;
+            
             static Layout() {
                 global::Android.Runtime.ResourceIdManager.UpdateIdValues();
             }

@@ -4,6 +4,67 @@ namespace Golestan
 {
 	public partial class Resource
 	{
+		public class Animation
+		{
+			public const int fade_in = 2131034112;
+			public const int fade_out = 2131034113;
+			public const int leftout = 2131034114;
+			public const int rightin = 2131034115;
+			
+			static Animation()
+			{
+				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+			
+			private Animation()
+			{
+			}
+		}
+		
+		public class Drawable
+		{
+			public const int bgwhite = 2130837504;
+			public const int exitjpg = 2130837505;
+			
+			static Drawable()
+			{
+				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+			
+			private Drawable()
+			{
+			}
+		}
+		
+		public class Style
+		{
+			public const int Darktheme = 2131623936;
+			public const int Theme_noactionbar = 2131623937;
+			
+			static Style()
+			{
+				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+			
+			private Style()
+			{
+			}
+		}
+		
+		public class Xml
+		{
+			public const int widgetweekly = 2131099648;
+			
+			static Xml()
+			{
+				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+			
+			private Xml()
+			{
+			}
+		}
+		
 		public class Color
 		{
 			public const int ColorPrimary = 2131558851;

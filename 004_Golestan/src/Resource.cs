@@ -779,6 +779,14 @@ namespace Golestan
 			
 			public const int tooltip_y_offset_touch = 2131361892;
 			
+			public const int margin1 = 2131362147;
+			
+			public const int margin2 = 2131362148;
+			
+			public const int margin3 = 2131362149;
+			
+			public const int margin4 = 2131362150;
+			
 			/// <summary>
 			/// Reading a const field does not trigger this static constructor, because the compiler
 			/// copies const values straight into the code that uses them. The constructor only runs

@@ -56,3 +56,12 @@ namespace Android.Runtime
 		}
 	}
 }
+
+namespace Android.Runtime
+{
+	public static class ResourceIdManager
+	{
+		/// <summary>Library resource ids are final here; there is nothing to update.</summary>
+		public static void UpdateIdValues () { }
+	}
+}

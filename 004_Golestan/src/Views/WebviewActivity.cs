@@ -16,7 +16,6 @@ using Com.Wang.Avi;
 using Android.Support.V7.Widget;
 using Android.Support.Design.Widget;
 using System.IO;
-using Android.Bluetooth;
 using AlertDialog = Android.Support.V7.App.AlertDialog;
 
 namespace Golestan.Views
