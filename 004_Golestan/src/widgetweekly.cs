@@ -210,6 +210,7 @@ namespace Golestan
             var pendingIntent = PendingIntent.GetBroadcast(context, 0, intent, PendingIntentFlags.UpdateCurrent);
 
             widgetView.SetOnClickPendingIntent(Resource.Id.imgweeklyrefresh, pendingIntent);
+            widgetView.SetOnClickPendingIntent(Resource.Id.widgetbackground, GetPendingSelfIntent(context, AnnouncementClick));
         }
         private PendingIntent GetPendingSelfIntent(Context context, string action)
         {

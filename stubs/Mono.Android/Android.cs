@@ -47,7 +47,7 @@ namespace Android.Content.Res
 	{
 		public Android.Util.DisplayMetrics DisplayMetrics { get; } = new Android.Util.DisplayMetrics ();
 		/// <summary>A dimension's value in pixels, read from the app's values/dimens.xml.</summary>
-		public float GetDimension (int id) => Android.App.Application.Host.Dimension (id);
+		public float GetDimension (int id) => Android.App.Application.Host.App.Dimension (id, DisplayMetrics);
 	}
 }
 

@@ -63,6 +63,7 @@ namespace Android.Content
 
 	public class Intent : Java.Lang.Object
 	{
+		public const string ActionMain = "android.intent.action.MAIN";
 		public const string ActionView = "android.intent.action.VIEW";
 		public const string ActionSend = "android.intent.action.SEND";
 		public const string ActionChooser = "android.intent.action.CHOOSER";
@@ -123,8 +124,9 @@ namespace Android.Content.PM
 {
 	public sealed class PackageManager : Java.Lang.Object
 	{
-		/// <summary>No other app is installed on this host.</summary>
-		public Intent GetLaunchIntentForPackage (string packageName) => null;
+		/// <summary>The launcher intent of an app installed on this host (only the system's own apps are), or null.</summary>
+		public Intent GetLaunchIntentForPackage (string packageName) =>
+			Android.App.Application.Host.Installed.Contains (packageName) ? new Intent (Intent.ActionMain).SetPackage (packageName) : null;
 	}
 }
 
@@ -200,10 +202,15 @@ namespace Android.Widget
 		public void Show () => Android.App.Application.Host.Toasts.Add (Text);
 	}
 
+	[Register ("android/widget/Button", DoNotGenerateAcw = true)]
 	public class Button : TextView { public Button (Context context) : base (context) { } }
+	[Register ("android/widget/EditText", DoNotGenerateAcw = true)]
 	public class EditText : TextView { public EditText (Context context) : base (context) { } }
+	[Register ("android/widget/ImageButton", DoNotGenerateAcw = true)]
 	public class ImageButton : ImageView { public ImageButton (Context context) : base (context) { } }
+	[Register ("android/widget/LinearLayout", DoNotGenerateAcw = true)]
 	public class LinearLayout : Android.Views.ViewGroup { public LinearLayout (Context context) : base (context) { } }
+	[Register ("android/widget/RelativeLayout", DoNotGenerateAcw = true)]
 	public class RelativeLayout : Android.Views.ViewGroup { public RelativeLayout (Context context) : base (context) { } }
 
 	/// <summary>The views of a widget as a list of what is set on them.</summary>
@@ -236,8 +243,7 @@ namespace Android.Appwidget
 	{
 		public const string ActionAppwidgetUpdate = "android.appwidget.action.APPWIDGET_UPDATE";
 		public const string ExtraAppwidgetIds = "appWidgetIds";
-		static readonly AppWidgetManager instance = new AppWidgetManager ();
-		public static AppWidgetManager GetInstance (Context context) => instance;
+		public static AppWidgetManager GetInstance (Context context) => Android.App.Application.Host.Widgets;
 		public Dictionary<string, Android.Widget.RemoteViews> Widgets { get; } = new Dictionary<string, Android.Widget.RemoteViews> ();
 		public void UpdateAppWidget (ComponentName provider, Android.Widget.RemoteViews views) => Widgets [provider.ClassName] = views;
 	}

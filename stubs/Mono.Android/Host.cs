@@ -17,7 +17,8 @@ namespace Android.App
 	public class Application : Context
 	{
 		public static Context Context => Host.Current ?? (Context) Host.AppContext;
-		public static readonly HostState Host = new HostState ();
+		/// <summary>The running host; a new one is a fresh boot of the phone.</summary>
+		public static HostState Host { get; set; } = new HostState ();
 	}
 
 	/// <summary>What the host holds: the activity stack and everything the app has handed to the system.</summary>
@@ -30,22 +31,31 @@ namespace Android.App
 		public string Proxy { get; set; } = System.Environment.GetEnvironmentVariable ("GOLESTAN_PROXY");
 		public DateTime? Clock { get; set; }
 		public DateTime Now => Clock ?? DateTime.Now;
-		public Func<Context, int, View> Inflater { get; set; }
-		public Func<int, float> Dimensions { get; set; }
+		public AppResources App { get; set; }
+		public Android.Appwidget.AppWidgetManager Widgets { get; } = new Android.Appwidget.AppWidgetManager ();
 		public List<Activity> Activities { get; } = new List<Activity> ();
 		public List<Intent> Unhandled { get; } = new List<Intent> ();
+		/// <summary>The phone's own apps, and the intents that they were sent.</summary>
+		public List<string> Installed { get; } = new List<string> { "com.android.settings" };
+		public List<Intent> Sent { get; } = new List<Intent> ();
 		public List<AlertDialog> Dialogs { get; } = new List<AlertDialog> ();
 		public List<string> Toasts { get; } = new List<string> ();
 		public List<Type> Receivers { get; } = new List<Type> ();
 		public ClipboardManager Clipboard { get; } = new ClipboardManager ();
 		internal readonly Activity AppContext = new Activity ();
 		public Activity Current => Activities.LastOrDefault (a => !a.IsFinishing);
-		public float Dimension (int id) => Dimensions?.Invoke (id) ?? 0;
 
-		/// <summary>Starts an app activity; a foreign intent finds no app on this phone and throws, as Android does.</summary>
+		/// <summary>
+		/// Starts an app activity, or hands an intent to an installed app; any other intent finds no
+		/// app on this phone and throws, as Android does (a chooser just shows that none can share).
+		/// </summary>
 		public void StartActivity (Intent intent)
 		{
 			if (intent.Component == null || !typeof (Activity).IsAssignableFrom (intent.Component)) {
+				if (Installed.Contains (intent.Package)) {
+					Sent.Add (intent);
+					return;
+				}
 				Unhandled.Add (intent);
 				if (intent.Action != Intent.ActionChooser)
 					throw new ActivityNotFoundException ("No Activity found to handle " + intent);
@@ -142,7 +152,7 @@ namespace Android.App
 		protected virtual void OnPause () => State = "paused";
 		protected virtual void OnDestroy () => State = "destroyed";
 
-		public void SetContentView (int layoutResID) => content = Application.Host.Inflater?.Invoke (this, layoutResID);
+		public void SetContentView (int layoutResID) => content = Application.Host.App.Inflate (this, layoutResID);
 		public void SetTheme (int resid) => Theme = resid;
 		public void OverridePendingTransition (int enterAnim, int exitAnim) { }
 
@@ -172,6 +182,7 @@ namespace Android.App
 			OnPause ();
 			OnDestroy ();
 			Application.Host.Activities.Remove (this);
+			Application.Host.Dialogs.RemoveAll (d => d.Owner == this);
 		}
 
 		public void FinishAffinity ()
@@ -184,6 +195,7 @@ namespace Android.App
 	/// <summary>A dialog that holds its title, message and buttons; a press runs the button's handler.</summary>
 	public class AlertDialog : Java.Lang.Object
 	{
+		public Context Owner;
 		public string Title, Message;
 		public Android.Graphics.Drawables.Drawable Icon;
 		public readonly Dictionary<string, EventHandler<DialogClickEventArgs>> Buttons = new Dictionary<string, EventHandler<DialogClickEventArgs>> ();

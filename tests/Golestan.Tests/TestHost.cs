@@ -1,0 +1,116 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+
+namespace Golestan.Tests
+{
+	/// <summary>The README's start command (the host program) run with typed actions, in its own data folder.</summary>
+	sealed class Device : IDisposable
+	{
+		public readonly string Data = Path.Combine (Path.GetTempPath (), "golestan-test-" + Guid.NewGuid ().ToString ("N"));
+		public string Proxy;
+		/// <summary>The phone's clock for the next runs, as faketime takes it, or null for the real one.</summary>
+		public string Clock;
+
+		public string Storage => Path.Combine (Data, "sdcard", "daneshjogram");
+
+		public string Run (params string[] actions)
+		{
+			var host = typeof (global::Host.Program).Assembly.Location;
+			var start = Clock == null ? new ProcessStartInfo ("dotnet") : new ProcessStartInfo ("faketime");
+			if (Clock != null) {
+				start.ArgumentList.Add (Clock);
+				start.ArgumentList.Add ("dotnet");
+				start.Environment ["FAKETIME_DONT_FAKE_MONOTONIC"] = "1";
+			}
+			start.ArgumentList.Add (host);
+			start.RedirectStandardInput = start.RedirectStandardOutput = true;
+			start.StandardOutputEncoding = start.StandardInputEncoding = new UTF8Encoding (false);
+			start.Environment ["GOLESTAN_DATA"] = Data;
+			start.Environment.Remove ("GOLESTAN_PROXY");
+			if (Proxy != null)
+				start.Environment ["GOLESTAN_PROXY"] = Proxy;
+			using var process = Process.Start (start);
+			process.StandardInput.Write (string.Join ("\n", actions.Append ("quit")) + "\n");
+			process.StandardInput.Close ();
+			var output = process.StandardOutput.ReadToEnd ();
+			process.WaitForExit ();
+			return output;
+		}
+
+		/// <summary>Sets preferences through the host's pref action, in a run of their own.</summary>
+		public void Set (params string[] preferences) => Run (preferences.Select (p => "pref " + p).ToArray ());
+
+		public void Dispose ()
+		{
+			if (Directory.Exists (Data))
+				Directory.Delete (Data, true);
+		}
+	}
+
+	/// <summary>
+	/// The small HTTP server that the host's proxy setting points the portal's fixed addresses at:
+	/// pages are HTML, paths ending in .pdf or .zip answer with files.
+	/// </summary>
+	sealed class Portal : IDisposable
+	{
+		readonly HttpListener listener = new HttpListener ();
+		public readonly List<string> Requests = new List<string> ();
+		public int Port { get; }
+		/// <summary>How many of the next requests fail with a dropped connection.</summary>
+		public int Failures;
+
+		public Portal (int port = 0)
+		{
+			Port = port == 0 ? FreePort () : port;
+			listener.Prefixes.Add ($"http://127.0.0.1:{Port}/");
+			listener.Start ();
+			new Thread (Serve) { IsBackground = true }.Start ();
+		}
+
+		public string Address => "127.0.0.1:" + Port;
+
+		public static int FreePort ()
+		{
+			var probe = new TcpListener (IPAddress.Loopback, 0);
+			probe.Start ();
+			var port = ((IPEndPoint) probe.LocalEndpoint).Port;
+			probe.Stop ();
+			return port;
+		}
+
+		void Serve ()
+		{
+			while (listener.IsListening) {
+				HttpListenerContext context;
+				try {
+					context = listener.GetContext ();
+				} catch (HttpListenerException) {
+					return;
+				} catch (ObjectDisposedException) {
+					return;
+				}
+				var path = context.Request.Url.PathAndQuery;
+				lock (Requests)
+					Requests.Add (path);
+				if (Interlocked.Decrement (ref Failures) >= 0) {
+					context.Response.Abort ();
+					continue;
+				}
+				var type = path.EndsWith (".pdf") ? "application/pdf" : path.EndsWith (".zip") ? "application/zip" : "text/html";
+				var body = Encoding.UTF8.GetBytes (type == "text/html" ? "<html><body>" + path + "</body></html>" : "file " + path);
+				context.Response.ContentType = type;
+				context.Response.OutputStream.Write (body);
+				context.Response.Close ();
+			}
+		}
+
+		public void Dispose () => listener.Close ();
+	}
+}
