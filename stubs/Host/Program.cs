@@ -135,7 +135,7 @@ namespace Host
 		void Print ()
 		{
 			var activity = host.Current;
-			output.WriteLine ("activity: " + (activity == null ? "none (the app is closed)" : activity.GetType ().FullName + (activity.Theme != 0 ? " theme=" + app.Name ("Style", activity.Theme) : "")));
+			output.WriteLine ("activity: " + (activity == null ? "none (the app is closed)" : activity.GetType ().FullName + (activity.ContentView?.Theme > 0 ? " theme=" + app.Name ("Style", activity.ContentView.Theme) : "")));
 			foreach (var view in Views ()) {
 				var line = "  " + (IdName (view) ?? "-") + " " + view.GetType ().Name + " " + view.Visibility.ToString ().ToLowerInvariant ();
 				if (view is TextView text && text.Text != null)

@@ -150,10 +150,16 @@ namespace Android.Views
 	public class View : Java.Lang.Object
 	{
 		Android.Content.Context context;
-		public View (Android.Content.Context context) => this.context = context;
+		public View (Android.Content.Context context)
+		{
+			this.context = context;
+			Theme = (context as Android.App.Activity)?.Theme ?? 0;
+		}
 		protected View (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public Android.Content.Context Context => context;
 		public int Id { get; set; } = -1;
+		/// <summary>The activity's theme when the view was made: as on Android, a later SetTheme leaves it be.</summary>
+		public int Theme { get; }
 		/// <summary>Nothing is laid out: every view fills the screen.</summary>
 		public int Width => Context.Resources.DisplayMetrics.WidthPixels;
 		public int Height => Context.Resources.DisplayMetrics.HeightPixels;

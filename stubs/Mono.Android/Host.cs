@@ -78,7 +78,7 @@ namespace Android.App
 		/// One GET: loopback addresses are fetched as they are; any other address goes to the proxy
 		/// setting, which points every other host at this machine, and with none set nothing is sent.
 		/// </summary>
-		public HttpResponseMessage Fetch (string url)
+		public HttpResponseMessage Fetch (string url, bool trustAnyCertificate = false)
 		{
 			var uri = new Uri (url);
 			if (!uri.IsLoopback) {
@@ -87,10 +87,13 @@ namespace Android.App
 				var proxy = new Uri ("http://" + Proxy);
 				uri = new UriBuilder (uri) { Scheme = "http", Host = proxy.Host, Port = proxy.Port }.Uri;
 			}
-			using var client = new HttpClient (new HttpClientHandler { UseProxy = false, AllowAutoRedirect = false });
+			var handler = new HttpClientHandler { UseProxy = false, AllowAutoRedirect = false };
+			if (trustAnyCertificate)
+				handler.ServerCertificateCustomValidationCallback = (message, certificate, chain, errors) => true;
+			using var client = new HttpClient (handler);
 			var response = client.GetAsync (uri).GetAwaiter ().GetResult ();
 			if ((int) response.StatusCode / 100 == 3 && response.Headers.Location != null)
-				return Fetch (new Uri (new Uri (url), response.Headers.Location).ToString ());
+				return Fetch (new Uri (new Uri (url), response.Headers.Location).ToString (), trustAnyCertificate);
 			response.Content.LoadIntoBufferAsync ().GetAwaiter ().GetResult ();
 			return response;
 		}

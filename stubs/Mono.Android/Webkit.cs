@@ -1,10 +1,12 @@
 // Stand-in for Android.Webkit's WebView and Android.App.DownloadManager: no page is rendered, but each
 // load is a real HTTP fetch (HostState.Fetch: loopback addresses, or every other host through the
-// host's proxy setting) that fires the WebViewClient's callbacks as Android does, and a back history.
+// host's proxy setting) that fires the WebViewClient's callbacks as Android does, including
+// OnReceivedSslError for a certificate that fails the check, and a back history.
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Net.Http;
+using System.Security.Authentication;
 using Android.Content;
 using Android.Net.Http;
 using Android.Runtime;
@@ -55,9 +57,12 @@ namespace Android.Webkit
 		public string Description { get; }
 	}
 
+	/// <summary>The page waits on the client's answer: Proceed loads it without checking the certificate.</summary>
 	public class SslErrorHandler : Java.Lang.Object
 	{
-		public void Proceed () { }
+		internal bool Proceeded { get; private set; }
+		public void Proceed () => Proceeded = true;
+		public void Cancel () => Proceeded = false;
 	}
 
 	public class WebChromeClient : Java.Lang.Object { }
@@ -116,14 +121,20 @@ namespace Android.Webkit
 
 		void Load (string url, bool push)
 		{
-			HttpResponseMessage response;
 			string error = null;
-			try {
-				response = Android.App.Application.Host.Fetch (url);
-			} catch (Exception e) when (e is HttpRequestException || e is InvalidOperationException || e is UriFormatException || e is IOException) {
-				response = null;
-				error = e.Message;
+			var untrusted = false;
+			HttpResponseMessage Fetch (bool trustAnyCertificate)
+			{
+				try {
+					return Android.App.Application.Host.Fetch (url, trustAnyCertificate);
+				} catch (HttpRequestException e) when (e.InnerException is AuthenticationException) {
+					untrusted = true;
+				} catch (Exception e) when (e is HttpRequestException || e is InvalidOperationException || e is UriFormatException || e is IOException) {
+					error = e.Message;
+				}
+				return null;
 			}
+			var response = Fetch (false);
 			var mimetype = response?.Content.Headers.ContentType?.MediaType ?? "text/html";
 			if (response != null && mimetype != "text/html") {
 				downloadListener?.OnDownloadStart (url, UserAgent, response.Content.Headers.ContentDisposition?.ToString (), mimetype, response.Content.Headers.ContentLength ?? -1);
@@ -135,9 +146,15 @@ namespace Android.Webkit
 				index = history.Count - 1;
 			}
 			Url = url;
-			Html = response?.Content.ReadAsStringAsync ().Result;
 			client.OnPageStarted (this, url, null);
-			if (response == null)
+			if (untrusted) {
+				var handler = new SslErrorHandler ();
+				client.OnReceivedSslError (this, handler, new SslError ());
+				if (handler.Proceeded)
+					response = Fetch (true);
+			}
+			Html = response?.Content.ReadAsStringAsync ().Result;
+			if (error != null)
 				client.OnReceivedError (this, new WebResourceRequest (url), new WebResourceError (ClientError.Connect, error));
 			client.OnPageFinished (this, url);
 		}

@@ -130,6 +130,15 @@ namespace Golestan.Tests
 		}
 
 		[Fact]
+		public void APageWithAnUntrustedCertificateIsNotLoaded ()
+		{
+			using var site = new UntrustedSite ();
+			var screen = device.Run ("press لغو", "link " + site.Url, "screen");
+			Assert.Equal (0, site.Requests);
+			Assert.Contains ("url=" + site.Url, screen);
+		}
+
+		[Fact]
 		public void AFileLinkIsHandedToAViewIntent ()
 		{
 			var screen = device.Run ("link https://education.cfu.ac.ir/files/guide.zip", "screen");
@@ -177,6 +186,7 @@ namespace Golestan.Tests
 			Assert.Equal (new byte [] { 137, 80, 78, 71 }, image.Take (4));
 			Assert.Contains ("act=android.intent.action.CHOOSER", screen);
 			Assert.Contains ("typ=image/*", screen);
+			Assert.Contains ("STREAM=file://" + device.Storage + "/img.png", screen);
 		}
 
 		[Fact]

@@ -4,7 +4,11 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Net.Security;
 using System.Net.Sockets;
+using System.Security.Authentication;
+using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Threading;
 
@@ -112,5 +116,50 @@ namespace Golestan.Tests
 		}
 
 		public void Dispose () => listener.Close ();
+	}
+
+	/// <summary>An HTTPS page on 127.0.0.1 with a self-signed certificate, as a network that intercepts traffic gives.</summary>
+	sealed class UntrustedSite : IDisposable
+	{
+		readonly TcpListener listener = new TcpListener (IPAddress.Loopback, 0);
+		readonly X509Certificate2 certificate;
+		public int Requests;
+
+		public UntrustedSite ()
+		{
+			using var key = RSA.Create (2048);
+			var request = new CertificateRequest ("CN=golestan.yu.ac.ir", key, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
+			certificate = request.CreateSelfSigned (DateTimeOffset.Now.AddDays (-1), DateTimeOffset.Now.AddDays (1));
+			listener.Start ();
+			new Thread (Serve) { IsBackground = true }.Start ();
+		}
+
+		public string Url => "https://127.0.0.1:" + ((IPEndPoint) listener.LocalEndpoint).Port + "/login";
+
+		void Serve ()
+		{
+			while (true) {
+				TcpClient client;
+				try {
+					client = listener.AcceptTcpClient ();
+				} catch (Exception e) when (e is SocketException || e is ObjectDisposedException) {
+					return;
+				}
+				using (client)
+				using (var tls = new SslStream (client.GetStream ())) {
+					try {
+						tls.AuthenticateAsServer (certificate);
+						var reader = new StreamReader (tls);
+						if (reader.ReadLine () == null)
+							continue;
+						while (!string.IsNullOrEmpty (reader.ReadLine ())) { }
+						Interlocked.Increment (ref Requests);
+						tls.Write (Encoding.ASCII.GetBytes ("HTTP/1.1 200 OK\r\nContent-Type: text/html\r\nContent-Length: 5\r\nConnection: close\r\n\r\nlogin"));
+					} catch (Exception e) when (e is AuthenticationException || e is IOException) { }
+				}
+			}
+		}
+
+		public void Dispose () => listener.Stop ();
 	}
 }

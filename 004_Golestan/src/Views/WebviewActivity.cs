@@ -38,7 +38,7 @@ namespace Golestan.Views
         ContentResolver cresolver;
         Android.Views.Window window;
         bool chkupdown;
-        private static bool fabopen=false;
+        private bool fabopen=false;
         FloatingActionButton fabmain, fabcopyusername, fabcopypass, fabscreenshot, fabexit;
         private AVLoadingIndicatorView spalshweb;
         ImageView imgerror;
@@ -46,11 +46,11 @@ namespace Golestan.Views
         protected override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
-            SetContentView(Resource.Layout.webview);
             if (MainActivity.Getbool("night", false))
             {
                 SetTheme(Resource.Style.Darktheme);
             }
+            SetContentView(Resource.Layout.webview);
             OverridePendingTransition(Resource.Animation.fade_in, Resource.Animation.fade_out);
             spalshweb = FindViewById<AVLoadingIndicatorView>(Resource.Id.avi_indicator);
             imgerror = FindViewById<ImageView>(Resource.Id.imgerror);
@@ -196,7 +196,7 @@ namespace Golestan.Views
                 fs.Close();
 
                 Java.IO.File file = new Java.IO.File(filepath);
-                Android.Net.Uri bmpUri = Android.Net.Uri.Parse(filepath);
+                Android.Net.Uri bmpUri = Android.Net.Uri.FromFile(file);
                 if (bmpUri != null)
                 {
                     Intent shareIntent = new Intent(Intent.ActionSend);
@@ -569,9 +569,9 @@ namespace Golestan.Views
                     StartActivity(intent);
                 }
             }
-            catch
+            catch (Exception exp)
             {
-
+                Toast.MakeText(this, exp.Message, ToastLength.Long).Show();
             }
         }
 
@@ -587,7 +587,7 @@ namespace Golestan.Views
             }
             public override void OnReceivedSslError(WebView view, SslErrorHandler handler, SslError error)
             {
-                handler.Proceed();
+                handler.Cancel();
             }
             public override void OnPageStarted(WebView view, string url, Bitmap favicon)
             {
