@@ -50,7 +50,7 @@ namespace Com.Elroren.Blurlockview
 		static IntPtr id_ctor_Landroid_content_Context_;
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.elroren.blurlockview']/class[@name='BlurLockView']/constructor[@name='BlurLockView' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
 		[global::Android.Runtime.Register (".ctor", "(Landroid/content/Context;)V", "")]
-		public unsafe BlurLockView (global::Android.Content.Context p0) : base ((global::System.IntPtr) 0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+		public unsafe BlurLockView (global::Android.Content.Context p0) : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			// A nonzero Handle means the Java BlurLockView already exists and this managed object
 			// is being attached to it. Returning here keeps a second Java instance from being
@@ -70,9 +70,9 @@ namespace Com.Elroren.Blurlockview
 				// Java-side virtual calls can reach its overrides. StartCreateInstance with the
 				// managed type resolves that class and finds its constructor by the signature in
 				// __id.
-				if (((object) (this)).GetType () != typeof (BlurLockView)) {
+				if (GetType () != typeof (BlurLockView)) {
 					SetHandle (
-							JNIEnv.StartCreateInstance (((object) (this)).GetType (), __id, __args),
+							JNIEnv.StartCreateInstance (GetType (), __id, __args),
 							JniHandleOwnership.TransferLocalRef);
 					// StartCreateInstance only allocates the Java object. The Java constructor
 					// runs here, after SetHandle, so any virtual method the Java constructor calls
@@ -98,7 +98,7 @@ namespace Com.Elroren.Blurlockview
 		static IntPtr id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_;
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.elroren.blurlockview']/class[@name='BlurLockView']/constructor[@name='BlurLockView' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='android.util.AttributeSet']]"
 		[global::Android.Runtime.Register (".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;)V", "")]
-		public unsafe BlurLockView (global::Android.Content.Context p0, global::Android.Util.IAttributeSet p1) : base ((global::System.IntPtr) 0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+		public unsafe BlurLockView (global::Android.Content.Context p0, global::Android.Util.IAttributeSet p1) : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			// Same attach check as the Context constructor. A Java-created instance is never
 			// allocated a second time.
@@ -112,9 +112,9 @@ namespace Com.Elroren.Blurlockview
 				__args [1] = new JValue (p1);
 				// Same subclass and own-class paths as the Context constructor, with the attribute
 				// set passed as the second Java argument.
-				if (((object) (this)).GetType () != typeof (BlurLockView)) {
+				if (GetType () != typeof (BlurLockView)) {
 					SetHandle (
-							JNIEnv.StartCreateInstance (((object) (this)).GetType (), __id, __args),
+							JNIEnv.StartCreateInstance (GetType (), __id, __args),
 							JniHandleOwnership.TransferLocalRef);
 					JNIEnv.FinishCreateInstance (Handle, __id, __args);
 					return;
@@ -190,12 +190,11 @@ namespace Com.Elroren.Blurlockview
 					id_getBlurRadius = JNIEnv.GetMethodID (class_ref, "getBlurRadius", "()I");
 				try {
 
-					// The cast to object makes this System.Object.GetType, the runtime type,
-					// regardless of the bound Type property. For the exact type this is a plain
-					// virtual JNI call. For a managed subclass it is a nonvirtual call on
+					// GetType is the runtime type. For the exact type this is a plain virtual JNI
+					// call. For a managed subclass it is a nonvirtual call on
 					// ThresholdClass, so an override that calls base reaches the Java getter
 					// instead of coming back through n_GetBlurRadius into itself without end.
-					if (((object) (this)).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						return JNIEnv.CallIntMethod (Handle, id_getBlurRadius);
 					else
 						return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getBlurRadius", "()I"));
@@ -211,7 +210,7 @@ namespace Com.Elroren.Blurlockview
 					// JValue(int) copies the value, and the block is gone once the setter returns.
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (value);
-					if (((object) (this)).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						JNIEnv.CallVoidMethod (Handle, id_setBlurRadius_I, __args);
 					else
 						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBlurRadius", "(I)V"), __args);
@@ -266,7 +265,7 @@ namespace Com.Elroren.Blurlockview
 					id_getDownsampleFactor = JNIEnv.GetMethodID (class_ref, "getDownsampleFactor", "()I");
 				try {
 
-					if (((object) (this)).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						return JNIEnv.CallIntMethod (Handle, id_getDownsampleFactor);
 					else
 						return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDownsampleFactor", "()I"));
@@ -281,7 +280,7 @@ namespace Com.Elroren.Blurlockview
 				try {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (value);
-					if (((object) (this)).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						JNIEnv.CallVoidMethod (Handle, id_setDownsampleFactor_I, __args);
 					else
 						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDownsampleFactor", "(I)V"), __args);
@@ -336,7 +335,7 @@ namespace Com.Elroren.Blurlockview
 					id_getIncorrectInputTimes = JNIEnv.GetMethodID (class_ref, "getIncorrectInputTimes", "()I");
 				try {
 
-					if (((object) (this)).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						return JNIEnv.CallIntMethod (Handle, id_getIncorrectInputTimes);
 					else
 						return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getIncorrectInputTimes", "()I"));
@@ -351,7 +350,7 @@ namespace Com.Elroren.Blurlockview
 				try {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (value);
-					if (((object) (this)).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						JNIEnv.CallVoidMethod (Handle, id_setIncorrectInputTimes_I, __args);
 					else
 						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setIncorrectInputTimes", "(I)V"), __args);
@@ -394,7 +393,7 @@ namespace Com.Elroren.Blurlockview
 					// TransferLocalRef lets GetObject consume the local reference returned by the
 					// call. If a peer already wraps that Java TextView, GetObject returns that
 					// peer instead of a new wrapper.
-					if (((object) (this)).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						return global::Java.Lang.Object.GetObject<global::Android.Widget.TextView> (JNIEnv.CallObjectMethod (Handle, id_getLeftButton), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Android.Widget.TextView> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLeftButton", "()Landroid/widget/TextView;")), JniHandleOwnership.TransferLocalRef);
@@ -449,7 +448,7 @@ namespace Com.Elroren.Blurlockview
 					id_getOverlayColor = JNIEnv.GetMethodID (class_ref, "getOverlayColor", "()I");
 				try {
 
-					if (((object) (this)).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						return JNIEnv.CallIntMethod (Handle, id_getOverlayColor);
 					else
 						return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getOverlayColor", "()I"));
@@ -464,7 +463,7 @@ namespace Com.Elroren.Blurlockview
 				try {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (value);
-					if (((object) (this)).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						JNIEnv.CallVoidMethod (Handle, id_setOverlayColor_I, __args);
 					else
 						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOverlayColor", "(I)V"), __args);
@@ -498,7 +497,7 @@ namespace Com.Elroren.Blurlockview
 					id_getRightButton = JNIEnv.GetMethodID (class_ref, "getRightButton", "()Landroid/widget/TextView;");
 				try {
 
-					if (((object) (this)).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						return global::Java.Lang.Object.GetObject<global::Android.Widget.TextView> (JNIEnv.CallObjectMethod (Handle, id_getRightButton), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Android.Widget.TextView> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getRightButton", "()Landroid/widget/TextView;")), JniHandleOwnership.TransferLocalRef);
@@ -535,7 +534,7 @@ namespace Com.Elroren.Blurlockview
 					id_getTitle = JNIEnv.GetMethodID (class_ref, "getTitle", "()Landroid/widget/TextView;");
 				try {
 
-					if (((object) (this)).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						return global::Java.Lang.Object.GetObject<global::Android.Widget.TextView> (JNIEnv.CallObjectMethod (Handle, id_getTitle), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Android.Widget.TextView> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTitle", "()Landroid/widget/TextView;")), JniHandleOwnership.TransferLocalRef);
@@ -572,7 +571,7 @@ namespace Com.Elroren.Blurlockview
 					id_getType = JNIEnv.GetMethodID (class_ref, "getType", "()Lcom/elroren/blurlockview/Password;");
 				try {
 
-					if (((object) (this)).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						return global::Java.Lang.Object.GetObject<global::Com.Elroren.Blurlockview.Password> (JNIEnv.CallObjectMethod (Handle, id_getType), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Com.Elroren.Blurlockview.Password> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getType", "()Lcom/elroren/blurlockview/Password;")), JniHandleOwnership.TransferLocalRef);
@@ -611,7 +610,7 @@ namespace Com.Elroren.Blurlockview
 				// GetArray copies the elements into a fresh managed array and frees the local
 				// reference to the Java array. Writing into the returned array therefore does not
 				// change Java's array, though the elements are peers of the live Java views.
-				if (((object) (this)).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					return (global::Com.Elroren.Blurlockview.BigButtonView[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (Handle, id_getBigButtonViews), JniHandleOwnership.TransferLocalRef, typeof (global::Com.Elroren.Blurlockview.BigButtonView));
 				else
 					return (global::Com.Elroren.Blurlockview.BigButtonView[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getBigButtonViews", "()[Lcom/elroren/blurlockview/BigButtonView;")), JniHandleOwnership.TransferLocalRef, typeof (global::Com.Elroren.Blurlockview.BigButtonView));
@@ -649,7 +648,7 @@ namespace Com.Elroren.Blurlockview
 				// The Java result is an array of arrays. Passing SmallButtonView[] as the element
 				// type turns each inner Java array into its own managed array. The result is
 				// jagged, and each row keeps its own length.
-				if (((object) (this)).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					return (global::Com.Elroren.Blurlockview.SmallButtonView[][]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (Handle, id_getSmallButtonViews), JniHandleOwnership.TransferLocalRef, typeof (global::Com.Elroren.Blurlockview.SmallButtonView[]));
 				else
 					return (global::Com.Elroren.Blurlockview.SmallButtonView[][]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSmallButtonViews", "()[[Lcom/elroren/blurlockview/SmallButtonView;")), JniHandleOwnership.TransferLocalRef, typeof (global::Com.Elroren.Blurlockview.SmallButtonView[]));
@@ -691,7 +690,7 @@ namespace Com.Elroren.Blurlockview
 				__args [0] = new JValue (p0);
 				__args [1] = new JValue (p1);
 				__args [2] = new JValue (p2);
-				if (((object) (this)).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod (Handle, id_hide_ILcom_elroren_blurlockview_Directions_HideType_Lcom_elroren_blurlockview_Eases_EaseType_, __args);
 				else
 					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "hide", "(ILcom/elroren/blurlockview/Directions/HideType;Lcom/elroren/blurlockview/Eases/EaseType;)V"), __args);
@@ -732,7 +731,7 @@ namespace Com.Elroren.Blurlockview
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				if (((object) (this)).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod (Handle, id_onPress_Ljava_lang_String_, __args);
 				else
 					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onPress", "(Ljava/lang/String;)V"), __args);
@@ -767,7 +766,7 @@ namespace Com.Elroren.Blurlockview
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				if (((object) (this)).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod (Handle, id_setBigButtonViewsBackground_I, __args);
 				else
 					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBigButtonViewsBackground", "(I)V"), __args);
@@ -801,7 +800,7 @@ namespace Com.Elroren.Blurlockview
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				if (((object) (this)).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod (Handle, id_setBigButtonViewsClickEffect_I, __args);
 				else
 					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBigButtonViewsClickEffect", "(I)V"), __args);
@@ -835,7 +834,7 @@ namespace Com.Elroren.Blurlockview
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				if (((object) (this)).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod (Handle, id_setBigButtonViewsClickEffectDuration_I, __args);
 				else
 					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBigButtonViewsClickEffectDuration", "(I)V"), __args);
@@ -873,7 +872,7 @@ namespace Com.Elroren.Blurlockview
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				if (((object) (this)).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod (Handle, id_setBlurredView_Landroid_view_View_, __args);
 				else
 					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBlurredView", "(Landroid/view/View;)V"), __args);
@@ -911,7 +910,7 @@ namespace Com.Elroren.Blurlockview
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				if (((object) (this)).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod (Handle, id_setCorrectPassword_Ljava_lang_String_, __args);
 				else
 					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCorrectPassword", "(Ljava/lang/String;)V"), __args);
@@ -948,7 +947,7 @@ namespace Com.Elroren.Blurlockview
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				if (((object) (this)).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod (Handle, id_setLeftButton_Ljava_lang_String_, __args);
 				else
 					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLeftButton", "(Ljava/lang/String;)V"), __args);
@@ -988,7 +987,7 @@ namespace Com.Elroren.Blurlockview
 				// The remove path of LeftButtonClick passes null here to detach the Java listener,
 				// so null has to remain an accepted argument.
 				__args [0] = new JValue (p0);
-				if (((object) (this)).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod (Handle, id_setOnLeftButtonClickListener_Lcom_elroren_blurlockview_BlurLockView_OnLeftButtonClickListener_, __args);
 				else
 					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOnLeftButtonClickListener", "(Lcom/elroren/blurlockview/BlurLockView$OnLeftButtonClickListener;)V"), __args);
@@ -1023,7 +1022,7 @@ namespace Com.Elroren.Blurlockview
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				if (((object) (this)).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod (Handle, id_setOnPasswordInputListener_Lcom_elroren_blurlockview_BlurLockView_OnPasswordInputListener_, __args);
 				else
 					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOnPasswordInputListener", "(Lcom/elroren/blurlockview/BlurLockView$OnPasswordInputListener;)V"), __args);
@@ -1060,7 +1059,7 @@ namespace Com.Elroren.Blurlockview
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				if (((object) (this)).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod (Handle, id_setPasswordLength_I, __args);
 				else
 					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPasswordLength", "(I)V"), __args);
@@ -1096,7 +1095,7 @@ namespace Com.Elroren.Blurlockview
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				if (((object) (this)).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod (Handle, id_setRightButton_Ljava_lang_String_, __args);
 				else
 					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRightButton", "(Ljava/lang/String;)V"), __args);
@@ -1131,7 +1130,7 @@ namespace Com.Elroren.Blurlockview
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				if (((object) (this)).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod (Handle, id_setSmallButtonViewsBackground_I, __args);
 				else
 					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSmallButtonViewsBackground", "(I)V"), __args);
@@ -1165,7 +1164,7 @@ namespace Com.Elroren.Blurlockview
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				if (((object) (this)).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod (Handle, id_setSmallButtonViewsClickEffect_I, __args);
 				else
 					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSmallButtonViewsClickEffect", "(I)V"), __args);
@@ -1199,7 +1198,7 @@ namespace Com.Elroren.Blurlockview
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				if (((object) (this)).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod (Handle, id_setSmallButtonViewsClickEffectDuration_I, __args);
 				else
 					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSmallButtonViewsClickEffectDuration", "(I)V"), __args);
@@ -1233,7 +1232,7 @@ namespace Com.Elroren.Blurlockview
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				if (((object) (this)).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod (Handle, id_setTextColor_I, __args);
 				else
 					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTextColor", "(I)V"), __args);
@@ -1269,7 +1268,7 @@ namespace Com.Elroren.Blurlockview
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				if (((object) (this)).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod (Handle, id_setTitle_Ljava_lang_String_, __args);
 				else
 					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTitle", "(Ljava/lang/String;)V"), __args);
@@ -1310,7 +1309,7 @@ namespace Com.Elroren.Blurlockview
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (p0);
 				__args [1] = new JValue (p1);
-				if (((object) (this)).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod (Handle, id_setType_Lcom_elroren_blurlockview_Password_Z, __args);
 				else
 					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setType", "(Lcom/elroren/blurlockview/Password;Z)V"), __args);
@@ -1348,7 +1347,7 @@ namespace Com.Elroren.Blurlockview
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				if (((object) (this)).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod (Handle, id_setTypeface_Landroid_graphics_Typeface_, __args);
 				else
 					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTypeface", "(Landroid/graphics/Typeface;)V"), __args);
@@ -1389,7 +1388,7 @@ namespace Com.Elroren.Blurlockview
 				__args [0] = new JValue (p0);
 				__args [1] = new JValue (p1);
 				__args [2] = new JValue (p2);
-				if (((object) (this)).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod (Handle, id_show_ILcom_elroren_blurlockview_Directions_ShowType_Lcom_elroren_blurlockview_Eases_EaseType_, __args);
 				else
 					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "show", "(ILcom/elroren/blurlockview/Directions/ShowType;Lcom/elroren/blurlockview/Eases/EaseType;)V"), __args);
@@ -1425,7 +1424,7 @@ namespace Com.Elroren.Blurlockview
 				id_update = JNIEnv.GetMethodID (class_ref, "update", "()V");
 			try {
 
-				if (((object) (this)).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod (Handle, id_update);
 				else
 					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "update", "()V"));
