@@ -152,8 +152,8 @@ namespace IR.Taltetix.Xamarin
             // after its single run.
             Timer timer = null;
             // The banner request runs on a thread-pool thread 3000 ms after this call returns, and
-            // the period of -1 makes the callback run only once. requestBannerAd therefore returns
-            // before any banner work starts.
+            // the Timeout.Infinite period makes the callback run only once. requestBannerAd
+            // therefore returns before any banner work starts.
             timer = new Timer((obj) =>
             {
                 // An exception from building the listener or requesting the banner is only written
@@ -179,7 +179,7 @@ namespace IR.Taltetix.Xamarin
                     // Disposing in finally stops the timer whether the request succeeded or threw.
                     timer.Dispose();
                 }
-            }, null, 3000, -1);
+            }, null, 3000, Timeout.Infinite);
         }
 
     }
