@@ -170,7 +170,6 @@ namespace Android.Views
 		public int BackgroundResource { get; private set; }
 		public void SetBackgroundResource (int resid) => BackgroundResource = resid;
 		public ViewPropertyAnimator Animate () => new ViewPropertyAnimator (this);
-		public Android.Graphics.Bitmap GetDrawingCache (bool autoScale) => null;
 		public virtual ViewStates Visibility { get; set; }
 		public event EventHandler Click;
 		public event EventHandler<LongClickEventArgs> LongClick;

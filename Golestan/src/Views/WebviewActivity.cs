@@ -178,7 +178,6 @@ namespace Golestan.Views
         {
             try
             {
-                Bitmap b = webView.GetDrawingCache(true);
                 string root = Android.OS.Environment.ExternalStorageDirectory.AbsolutePath+"/daneshjogram/";
                 if (!System.IO.Directory.Exists(root))
                 {
@@ -517,8 +516,6 @@ namespace Golestan.Views
             txtcopy = MainActivity.GetSetting("پسورد", null);
             clip = ClipData.NewPlainText("text", txtcopy);
             clipboard.PrimaryClip = clip;
-            ClipData pasteData = clipboard.PrimaryClip;
-            ClipData.Item item = pasteData.GetItemAt(0);
             Toast.MakeText(this, "پسورد در کیبرد شما کپی شد", ToastLength.Long).Show();
             closefabmenu();
         }
@@ -528,8 +525,6 @@ namespace Golestan.Views
             txtcopy = MainActivity.GetSetting("شماره", null);
             clip = ClipData.NewPlainText("text", txtcopy);
             clipboard.PrimaryClip = clip;
-            ClipData pasteData = clipboard.PrimaryClip;
-            ClipData.Item item = pasteData.GetItemAt(0);
             Toast.MakeText(this, "شماره دانشجویی در کیبرد شما کپی شد", ToastLength.Long).Show();
             closefabmenu();
         }
