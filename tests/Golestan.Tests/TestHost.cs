@@ -64,17 +64,25 @@ namespace Golestan.Tests
 	/// </summary>
 	sealed class Portal : IDisposable
 	{
-		readonly HttpListener listener = new HttpListener ();
+		readonly HttpListener listener;
 		public readonly List<string> Requests = new List<string> ();
 		public int Port { get; }
 		/// <summary>How many of the next requests fail with a dropped connection.</summary>
 		public int Failures;
 
-		public Portal (int port = 0)
+		public Portal ()
 		{
-			Port = port == 0 ? FreePort () : port;
-			listener.Prefixes.Add ($"http://127.0.0.1:{Port}/");
-			listener.Start ();
+			// Another process may take the free port before the listener does; then try another.
+			for (;;) {
+				Port = FreePort ();
+				listener = new HttpListener ();
+				listener.Prefixes.Add ($"http://127.0.0.1:{Port}/");
+				try {
+					listener.Start ();
+					break;
+				} catch (HttpListenerException) {
+				}
+			}
 			new Thread (Serve) { IsBackground = true }.Start ();
 		}
 
